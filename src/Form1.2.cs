@@ -312,11 +312,9 @@ namespace _M960 {
             this.cbSuperSleep.Items[0] = "关";
             this.cbSuperSleep.Items[1] = "开";
 
-            // The time-out list is restored by its text, not by its index. The numbers stay the
-            // same in both languages, so a value such as "120" matches again after the refill. The
-            // "off" entry is renamed, so when "off" was selected the old text no longer matches
-            // and the selection is not restored.
-            String tempText = this.cbTOT.Text;
+            // The time-out list is restored by its index, like the lists above. Both languages
+            // hold the same values in the same order, so "off" is kept as well as "120".
+            index = this.cbTOT.SelectedIndex;
             count = cbTOT.Items.Count;
             for (int i = 0; i < count; i++) {
                 cbTOT.Items.RemoveAt(0);
@@ -334,7 +332,7 @@ namespace _M960 {
             this.cbTOT.Items.Add("480");
             this.cbTOT.Items.Add("540");
             this.cbTOT.Items.Add("600");
-            this.cbTOT.Text = tempText;
+            this.cbTOT.SelectedIndex = index;
             this.cbCrackFreq.Items[0] = "关";
             this.cbCrackFreq.Items[1] = "开";
             this.cbCopyFreq.Items[0] = "关";

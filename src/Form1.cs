@@ -614,9 +614,8 @@ namespace _M960
             this.cbSuperSleep.Items[0] = "Off";
             this.cbSuperSleep.Items[1] = "On";
 
-            // TOT is restored by its text rather than by index, so a numeric value that appears in
-            // the new list is kept.
-            string data = this.cbTOT.Text;
+            // TOT is restored by index, as the other lists are, so "Off" is kept too.
+            selectIndex = this.cbTOT.SelectedIndex;
             len = this.cbTOT.Items.Count;
             for (int i = 0; i < len; i++)
             {
@@ -635,7 +634,7 @@ namespace _M960
             this.cbTOT.Items.Add("480");
             this.cbTOT.Items.Add("540");
             this.cbTOT.Items.Add("600");
-            this.cbTOT.Text = data;
+            this.cbTOT.SelectedIndex = selectIndex;
 
             this.cbCrackFreq.Items[0] = "Off";
             this.cbCrackFreq.Items[1] = "On";
