@@ -233,7 +233,7 @@ namespace _M960
         private void dataGridView1CellClick(object sender, DataGridViewCellEventArgs e)
         {
             this.hideEditors();
-            if (e.RowIndex < 0 || e.ColumnIndex < 6 || this.dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == null)
+            if (e.RowIndex < 0 || e.ColumnIndex < 6)
             {
                 return;
             }
@@ -243,7 +243,7 @@ namespace _M960
             this.rowIndex = e.RowIndex;
             this.dataGridView1.CurrentCell = cell;
             this.bindDataFlg = true;
-            editor.SelectedIndex = editor.Items.IndexOf(cell.Value);
+            editor.SelectedIndex = editor.Items.IndexOf(cell.Value ?? "");
             this.bindDataFlg = false;
             Rectangle bounds = this.dataGridView1.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             editor.Location = bounds.Location;
@@ -259,9 +259,14 @@ namespace _M960
         public bool PreFilterMessage(ref Message m)
         {
             const int WM_KEYDOWN = 0x0100;
+            if (m.Msg != WM_KEYDOWN)
+            {
+                return false;
+            }
+
             Keys key = (Keys)(int)m.WParam & Keys.KeyCode;
             int i = Array.IndexOf(this.getEditors(), Control.FromChildHandle(m.HWnd));
-            if (m.Msg != WM_KEYDOWN || i < 0 || (key != Keys.Up && key != Keys.Down && key != Keys.Left && key != Keys.Right))
+            if (i < 0 || (key != Keys.Up && key != Keys.Down && key != Keys.Left && key != Keys.Right))
             {
                 return false;
             }

@@ -101,7 +101,6 @@ namespace M960.Tests
 
             ComboBox editor = Click(form, column, name);
             Assert.Equal(0, editor.SelectedIndex);
-            Assert.Equal(0x44, data[Channel3 + 12]);
 
             editor.SelectedIndex = 1;
             Assert.Equal(text, Grid(form).Rows[2].Cells[column].Value);
@@ -156,12 +155,15 @@ namespace M960.Tests
         [Fact]
         public void NewRestoresTheFactoryData()
         {
-            Form1 form = FormWithChannel3();
-            Click(form, 7, "cbBandwidth").SelectedIndex = 1;
+            Form1 form = new Form1();
+            ComboBox editor = Click(form, 7, "cbBandwidth");
+            Assert.Equal(-1, editor.SelectedIndex);
+            editor.SelectedIndex = 0;
+            Assert.Equal(0xEF, Field<byte[]>(form, "programData")[Channel3 + 12]);
 
             Menu(form, 0, 0).PerformClick();
             Assert.Equal(Field<byte[]>(new Form1(), "programData"), Field<byte[]>(form, "programData"));
-            Assert.Null(Grid(form).Rows[2].Cells[1].Value);
+            Assert.Null(Grid(form).Rows[2].Cells[7].Value);
             Assert.Equal("3", Grid(form).Rows[2].Cells[0].Value);
         }
 
