@@ -303,10 +303,10 @@ namespace _M960
             }
             // The OR steps leave byte 24 at 0x0F.
             this.programData[24] = 0x01;
-            this.programData[24] |= (byte)(0x02);
-            this.programData[24] |= (byte)(0x04);
-            this.programData[24] |= (byte)(0x08);
-            this.programData[24] |= (byte)(0);
+            this.programData[24] |= 0x02;
+            this.programData[24] |= 0x04;
+            this.programData[24] |= 0x08;
+            this.programData[24] |= 0;
             this.programData[25] = 0x02;
             this.programData[26] = 0x03;
             this.programData[27] = 0x01;
@@ -334,7 +334,7 @@ namespace _M960
             }
             
             // Debug Data
-            programData[(int)this.addrDebugData] = (byte)this.modelIndex; // Model Index
+            programData[this.addrDebugData] = (byte)this.modelIndex; // Model Index
             // The nine bytes written below go to debug offsets +5 through +13. Offsets +1 to +4
             // are not written here.
             SetFreqBandValue();
@@ -346,24 +346,24 @@ namespace _M960
                             };
             for (i = 0; i < freqBandValue.Length; i++)
             {
-                this.programData[(int)(i + this.addrDebugData + 5)] = freqBandValue[i];
+                this.programData[i + this.addrDebugData + 5] = freqBandValue[i];
 
             }
             // Offset +14 gets 0x80, and the loop below fills offsets +15 through +40 with 0x1F.
-            programData[(int)this.addrDebugData + 14] = 0x80;
+            programData[this.addrDebugData + 14] = 0x80;
             for (i = 0; i < 26; i++)
             {
-                programData[(int)(i + this.addrDebugData + 15)] = 0x1F;
+                programData[i + this.addrDebugData + 15] = 0x1F;
             }
 
             // The whole special-code area is first set to the not-programmed flag. After that,
             // specialCode is appended into the same range.
-            for (i = (int)this.addrSpecialCode; i < this.addrSpecialCode + this.sizeSpecialCode; i++)
+            for (i = this.addrSpecialCode; i < this.addrSpecialCode + this.sizeSpecialCode; i++)
             {
                 this.programData[i] = NOT_PROGRAMMED_FLAG;
             }
 
-            sp_DataAppend(this.specialCode, 0, this.programData, (int)this.addrSpecialCode, this.sizeSpecialCode);
+            sp_DataAppend(this.specialCode, 0, this.programData, this.addrSpecialCode, this.sizeSpecialCode);
         }
 
         /// <summary>
