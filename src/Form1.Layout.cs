@@ -74,28 +74,28 @@ namespace _M960 {
             // The "as" cast gives null when the top item is not a menu item, and the next line
             // would then throw. So the first five menu-bar items must stay ToolStripMenuItem in
             // this order.
-            ToolStripMenuItem m1 = menuStrip1.Items[0] as ToolStripMenuItem;
-            m1.DropDownItems[0].Text = "新建";
-            m1.DropDownItems[1].Text = "打开";
-            m1.DropDownItems[2].Text = "保存";
-            m1.DropDownItems[3].Text = "退出";
-            ToolStripMenuItem m2 = menuStrip1.Items[1] as ToolStripMenuItem;
-            m2.DropDownItems[0].Text = "读频";
-            m2.DropDownItems[1].Text = "写频";
+            ToolStripMenuItem tsmiFile = menuStrip1.Items[0] as ToolStripMenuItem;
+            tsmiFile.DropDownItems[0].Text = "新建";
+            tsmiFile.DropDownItems[1].Text = "打开";
+            tsmiFile.DropDownItems[2].Text = "保存";
+            tsmiFile.DropDownItems[3].Text = "退出";
+            ToolStripMenuItem tsmiProgram = menuStrip1.Items[1] as ToolStripMenuItem;
+            tsmiProgram.DropDownItems[0].Text = "读频";
+            tsmiProgram.DropDownItems[1].Text = "写频";
             // Index 2 is skipped, and so are toolbar items 3, 6 and 8. They are treated as items
             // with no text, most likely separators, so the remaining indexes must keep matching
             // the designer's item order.
-            m2.DropDownItems[3].Text = "端口选择";
-            ToolStripMenuItem m3 = menuStrip1.Items[2] as ToolStripMenuItem;
-            m3.DropDownItems[0].Text = "调试数据";
-            m3.DropDownItems[1].Text = "销售区域";
-            m3.DropDownItems[2].Text = "生成注册码";
-            ToolStripMenuItem m4 = menuStrip1.Items[3] as ToolStripMenuItem;
-            m4.DropDownItems[0].Text = "中文 Chinese";
-            m4.DropDownItems[1].Text = "英文 English";
-            ToolStripMenuItem m5 = menuStrip1.Items[4] as ToolStripMenuItem;
-            m5.DropDownItems[0].Text = "关于";
-            m5.DropDownItems[1].Text = "区域注册";
+            tsmiProgram.DropDownItems[3].Text = "端口选择";
+            ToolStripMenuItem tsmiManufacturers = menuStrip1.Items[2] as ToolStripMenuItem;
+            tsmiManufacturers.DropDownItems[0].Text = "调试数据";
+            tsmiManufacturers.DropDownItems[1].Text = "销售区域";
+            tsmiManufacturers.DropDownItems[2].Text = "生成注册码";
+            ToolStripMenuItem tsmiLanguage = menuStrip1.Items[3] as ToolStripMenuItem;
+            tsmiLanguage.DropDownItems[0].Text = "中文 Chinese";
+            tsmiLanguage.DropDownItems[1].Text = "英文 English";
+            ToolStripMenuItem tsmiHelp = menuStrip1.Items[4] as ToolStripMenuItem;
+            tsmiHelp.DropDownItems[0].Text = "关于";
+            tsmiHelp.DropDownItems[1].Text = "区域注册";
 
             toolStrip1.Items[0].Text = "新建";
             toolStrip1.Items[1].Text = "打开";

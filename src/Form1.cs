@@ -260,7 +260,7 @@ namespace _M960
             byte[] freqBandValue;
 
             int i = 0;
-            int startPos = 0;
+            int channel = 0;
 
             // Handshake
             this.programData[0] = 0xFF;
@@ -325,11 +325,11 @@ namespace _M960
 
 
             // Channel Information
-            for (startPos = 0; startPos < this.totalChannel; startPos++)
+            for (channel = 0; channel < this.totalChannel; channel++)
             {
                 // Channel records are 16 bytes each and start right after the general settings
                 // block. Channel 2 therefore starts at sizeGeneralSetting + 32.
-                int startAddr = this.sizeGeneralSetting + startPos * 16;
+                int startAddr = this.sizeGeneralSetting + channel * 16;
                 this.clearChannelInfo(startAddr);
             }
             
